@@ -17,7 +17,7 @@ namespace EduUtils.Data.IO.Common {
             try {
                 JSON.Parse(contents);
                 return true;
-            } catch (Exception e) {
+            } catch (Exception) {
                 return false;
             }
         }
